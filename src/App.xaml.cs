@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace WpfApplication10
+{
+    public partial class App : Application
+    {
+    }
+}
